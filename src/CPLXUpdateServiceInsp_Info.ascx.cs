@@ -1,0 +1,56 @@
+using System;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.Core;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement.UsageArea
+{
+	/// <summary>
+	/// Complex Service inspection update information form.
+	/// </summary>
+	public class CPLXUpdateServiceInsp_Info : System.Web.UI.UserControl
+	{
+		/// <summary>
+		/// The fields must match the control IDs in the info tab's markup.
+		/// </summary>
+		protected Welririx.UI.Web.Controls.Grid GridIndexes;
+		protected Welririx.UI.Web.Controls.GridColumn gcSafetyMessageKey;
+		protected Welririx.UI.Web.Controls.GridColumn gcSortOrder;
+		protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+		protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+		protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+		protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+		protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox scheduleGroupBox;
+		protected Welririx.UI.Web.Controls.TabPage tpInfo;
+
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+		}
+		#region Web Form Designer generated code
+		/// <summary>
+		/// Load is attached before base initialization. This is the same order as the other
+		/// controls.
+		/// </summary>
+		override protected void OnInit(EventArgs e)
+		{
+			InitializeComponent();
+			base.OnInit(e);
+		}
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+		#endregion
+	}
+}

@@ -2,7 +2,6 @@ using Welririx.UI.Web.Controls;
 using System.Web.UI;
 using Welririx.Applets;
 using Welririx.AssetManagement;
-using Welririx.UI.Web.Controls.Page;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core;

@@ -1,4 +1,4 @@
-// The stand-in for the Welririx host framework: the base applets of service inspections and their types.
+// The stand-in for the Welririx host framework: the base applets of inspection types, their searches and instructions.
 using System;
 using System.Linq;
 using Welririx.Applets;
@@ -128,71 +128,13 @@ namespace Welririx.AssetManagement
 	{
 		protected abstract string m_MON_SERVINSP { get; }
 	}
-
-	public abstract class AssetCreateServiceInspApplet : Applet
-	{
-		protected abstract string m_PAGE_CREATESERVINSP { get; }
-		protected abstract string m_PAGE_CREATESERVINSPNAME { get; }
-		protected abstract string m_ASSETNAME { get; }
-		protected abstract string m_ASSETTYPE { get; }
-		protected abstract string m_InspTypeAccessGroupPath { get; }
-		protected abstract string m_MON_SERVINSPTYPE { get; }
-		protected abstract string m_MON_SERVINSPTYPEDETAIL { get; }
-		protected abstract string m_MON_SERVINSP { get; }
-		protected abstract string m_MON_INDXHIST { get; }
-		protected abstract string m_MON_SERVINSPTYPEINDX { get; }
-		protected abstract string m_MON_SERVINSPTYPEOBS { get; }
-		protected abstract string m_MON_SERVINSPTYPESEV { get; }
-		protected abstract string m_MON_SERVINSPOBS { get; }
-		protected abstract string m_MON_SAMPLEUNIT { get; }
-		protected abstract string m_APP_INFOVIEWER { get; }
-		protected abstract string m_APP_INFOBUTTON { get; }
-		protected abstract string m_APP_SEVERSEARCH { get; }
-		protected abstract string m_APP_OBSSEARCH { get; }
-		protected abstract string m_APP_COMPTYPESEARCH { get; }
-	}
-
-	public abstract class AssetCreateServiceInspObsApplet : Applet
-	{
-		protected abstract string m_APP_SEVERSEARCH { get; }
-		protected abstract string m_APP_OBSSEARCH { get; }
-		protected abstract string m_APP_COMPTYPESEARCH { get; }
-		protected abstract string m_MON_SERVINSPTYPEOBS { get; }
-		protected abstract string m_MON_SERVINSPTYPESEV { get; }
-		protected abstract string m_MON_SERVINSP { get; }
-		protected abstract string m_MON_SAMPLEUNIT { get; }
-	}
-
-	public abstract class AssetUpdateServiceInspApplet : Applet
-	{
-		protected abstract string PageUrl { get; }
-		protected abstract string m_PAGE_UPDATESERVINSPNAME { get; }
-		protected abstract string m_InspTypeAccessGroupPath { get; }
-		protected abstract string m_MON_INDXHIST { get; }
-		protected abstract string m_MON_SERVINSPTYPEINDX { get; }
-		protected abstract string m_MON_SERVINSPTYPEDETAIL { get; }
-		protected abstract string m_APP_CREATEOBS { get; }
-		protected abstract string m_APP_INFOBUTTON { get; }
-
-		public Result RefreshResourceUsageGrid()
-		{
-			return Result.Success;
-		}
-	}
-
-	public abstract class LookupServiceInspApplet : Applet
-	{
-		protected abstract string PageUrl { get; }
-		protected abstract int m_AssetType { get; }
-		protected abstract Result DeleteInspection(int InspKey);
-	}
 }
+
 
 namespace Welririx.AssetManagement.AssetHelpers
 {
 	public static class AccessGroup
 	{
-		public const int COMPLEX_INSPECTION_TYPES = 4026;
 		public const int USAGE_AREA_INSPECTION_TYPES = 4027;
 	}
 }

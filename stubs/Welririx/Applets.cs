@@ -162,6 +162,7 @@ namespace Welririx.Applets
 		private readonly Dictionary<string, string> tabs = new Dictionary<string, string>();
 		private string lastTitle;
 		private bool windowLoaded;
+		private int renders;
 
 		protected Applet()
 		{
@@ -227,6 +228,7 @@ namespace Welririx.Applets
 		{
 			VContext.SourceID = sourceId;
 			ValidationMessages.Clear();
+			int before = renders;
 			MethodInfo m = GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
 				.Where(x => x.Name == method && typeof(Result).IsAssignableFrom(x.ReturnType))
 				.OrderBy(x => x.GetParameters().Length == (keys.Length == 0 ? 0 : 1) ? 0 : 1).FirstOrDefault();
@@ -244,7 +246,7 @@ namespace Welririx.Applets
 			{
 				result = Result.Failed(ex.InnerException.GetType().Name + ": " + ex.InnerException.Message);
 			}
-			if (Window != null && AppletHost.Current == this)
+			if (Window != null && AppletHost.Current == this && renders == before)
 				result += Render();
 			return result;
 		}
@@ -292,6 +294,7 @@ namespace Welririx.Applets
 
 		internal Result Render()
 		{
+			renders++;
 			string view = WindowPath.TrimStart('/');
 			if (!AppletHost.ViewExists(WindowPath))
 			{

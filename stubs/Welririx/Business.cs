@@ -187,6 +187,11 @@ namespace Welririx.Core.Business
 			return items.Remove(component) ? Result.Success : Result.NoDataFound("row");
 		}
 
+		internal IComponent NewItem()
+		{
+			return (IComponent) Activator.CreateInstance(ItemType);
+		}
+
 		public void Clear()
 		{
 			items.Clear();

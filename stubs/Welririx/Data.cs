@@ -146,7 +146,7 @@ namespace Welririx.Core.Data
 		{
 			string[] parts = path.Split('.');
 			for (int i = 0; i < parts.Length - 1; i++)
-				o = Get(o, parts[i]);
+				o = o is ComponentCollection ? Row((ComponentCollection) o, parts[i]) : Get(o, parts[i]);
 			PropertyInfo p = Property(o, parts[parts.Length - 1]);
 			if (p == null || !p.CanWrite) return false;
 			p.SetValue(o, Convert(value, p.PropertyType), null);
@@ -161,6 +161,14 @@ namespace Welririx.Core.Data
 			if (s == "") return t.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(t) : null;
 			if (t.IsEnum) return Enum.Parse(t, s, true);
 			return System.Convert.ChangeType(s, t, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>The row of a collection by its index, as a grid posts it; the index after the last adds a row.</summary>
+		private static object Row(ComponentCollection rows, string index)
+		{
+			int i = int.Parse(index);
+			if (i == rows.Count) rows.Add(rows.NewItem());
+			return rows[i];
 		}
 
 		internal static void Flatten(object o, string prefix, Dictionary<string, object> into, List<object> seen, int depth)

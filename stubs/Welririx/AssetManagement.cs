@@ -188,10 +188,15 @@ namespace Welririx.AssetManagement
 	{
 		public static Result Fill(Applet applet, string bind, Type type, DBOperativeCollection operatives)
 		{
+			return Fill(applet, bind, DataStore.Search(type, operatives));
+		}
+
+		public static Result Fill(Applet applet, string bind, IEnumerable<DataStore.Row> rows)
+		{
 			var results = applet.CompList.GetByID(bind) as ComponentCollection;
 			if (results == null) applet.CompList.Add(results = new ComponentCollection(), bind);
 			results.Clear();
-			foreach (DataStore.Row row in DataStore.Search(type, operatives))
+			foreach (DataStore.Row row in rows)
 			{
 				Component c = row.Create();
 				results.Add(c);

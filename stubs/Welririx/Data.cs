@@ -56,6 +56,12 @@ namespace Welririx.Core.Data
 				c.Restore(this);
 				return c;
 			}
+
+			/// <summary>Loads the row into a component of its kind that another one holds.</summary>
+			public void Fill(object component)
+			{
+				((Component) component).Restore(this);
+			}
 		}
 
 		private static readonly List<Row> rows = new List<Row>();
@@ -64,6 +70,11 @@ namespace Welririx.Core.Data
 		public static IEnumerable<Row> Rows(Type type)
 		{
 			lock (rows) return rows.Where(r => r.Type == type).OrderBy(r => r.Key).ToList();
+		}
+
+		public static IEnumerable<Row> All()
+		{
+			lock (rows) return rows.OrderBy(r => r.Key).ToList();
 		}
 
 		internal static IEnumerable<Row> Owned(string tag)

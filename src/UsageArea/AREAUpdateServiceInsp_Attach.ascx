@@ -1,0 +1,2 @@
+<%@ Control Language="C#" %>
+<wx:AttachmentsCtl ID="AttachmentsCtl1" Caption="Attachments" runat="server" />

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" %>
+<wx:Grid ID="gdSafetyMessage" Caption="Safety messages" runat="server" />

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" %>
+<wx:Grid ID="gdResourceUsage" Caption="Resource usage" runat="server" />

@@ -8,10 +8,22 @@ namespace Welririx.AssetManagement.UsageArea
 	public class AREAServiceInspectionObservation : Component
 	{
 		private readonly AREAServiceInspectionTypeObservation observation = new AREAServiceInspectionTypeObservation();
+		private readonly AREAServiceInspectionTypeObSeverity severity = new AREAServiceInspectionTypeObSeverity();
+
+		public int InspectionNumber { get; set; }
+
+		public int SampleKey { get; set; }
 
 		public AREAServiceInspectionTypeObservation Observation
 		{
 			get { return observation; }
 		}
+
+		public AREAServiceInspectionTypeObSeverity Severity
+		{
+			get { return severity; }
+		}
+
+		public string Comment { get; set; }
 	}
 }

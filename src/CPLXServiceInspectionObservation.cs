@@ -8,10 +8,22 @@ namespace Welririx.AssetManagement.UsageArea
 	public class CPLXServiceInspectionObservation : Component
 	{
 		private readonly CPLXServiceInspectionTypeObservation observation = new CPLXServiceInspectionTypeObservation();
+		private readonly CPLXServiceInspectionTypeObSeverity severity = new CPLXServiceInspectionTypeObSeverity();
+
+		public int InspectionNumber { get; set; }
+
+		public int SampleKey { get; set; }
 
 		public CPLXServiceInspectionTypeObservation Observation
 		{
 			get { return observation; }
 		}
+
+		public CPLXServiceInspectionTypeObSeverity Severity
+		{
+			get { return severity; }
+		}
+
+		public string Comment { get; set; }
 	}
 }

@@ -1,7 +1,7 @@
 <%@ Control Language="C#" Inherits="Welririx.AssetManagement.UsageArea.CPLXUpdateServiceInsp" %>
 <wx:GroupBox ID="GroupBox1" Caption="Inspection" runat="server">
   <wx:EditBox ID="ebInspKey" Caption="Number" Bind="ServiceInsp.InspectionNumber" runat="server" />
-  <wx:EditBox ID="inspTypeEditBox" Caption="Inspection type" Bind="ServiceInspType.Description" runat="server" />
+  <wx:EditBox ID="inspTypeEditBox" Caption="Inspection type" Bind="ServiceInspType.Code" runat="server" />
   <wx:AssetControl ID="ACAsset" Caption="Asset" Bind="ServiceInsp.AssetKey" runat="server" />
   <wx:EditBox ID="assetLengthEditBox" Caption="Length" runat="server" />
   <wx:DropDownBox ID="ddbLengthUOM" Caption="Length units" runat="server" />

@@ -37,7 +37,15 @@ namespace UsageArea.Tests
 			return File.ReadAllText(last.Groups[1].Value.Trim());
 		}
 
-		/// <summary>The output from the script line that starts with the text on.</summary>
+		/// <summary>The output of the last script line that starts with the text, up to the next script line.</summary>
+		public static string Step(string output, string line)
+		{
+			string after = After(output, line);
+			int next = after.IndexOf("\n> ", StringComparison.Ordinal);
+			return next < 0 ? after : after.Substring(0, next);
+		}
+
+		/// <summary>The output from the last script line that starts with the text on.</summary>
 		public static string After(string output, string line)
 		{
 			return output.Substring(output.LastIndexOf("> " + line, StringComparison.Ordinal));

@@ -8,7 +8,7 @@ namespace UsageArea.Tests
 	public class InspectionTypeTests
 	{
 		/// <summary>Type 1 with observations O1 (severity HIGH) and O2 (LOW), type 2 with O9.</summary>
-		private static string Types(string p)
+		internal static string Types(string p)
 		{
 			return $@"
 				open {p}InspectionTypeApplet

@@ -74,11 +74,6 @@ namespace Welririx.Applets
 			if (Current != null) Line("applet " + Current.GetType().FullName);
 		}
 
-		public static void Close(Applet applet)
-		{
-			open.Remove(applet);
-		}
-
 		internal static string NextHtmlFile(string view)
 		{
 			Directory.CreateDirectory(OutputDirectory);

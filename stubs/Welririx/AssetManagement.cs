@@ -191,6 +191,15 @@ namespace Welririx.AssetManagement
 			return Fill(applet, bind, DataStore.Search(type, operatives));
 		}
 
+		/// <summary>The stored rows of the moniker's kind whose values at the paths equal the values given after them.</summary>
+		public static IEnumerable<DataStore.Row> Rows(string moniker, params object[] pathsAndValues)
+		{
+			var operatives = new DBOperativeCollection();
+			for (int i = 0; i + 1 < pathsAndValues.Length; i += 2)
+				operatives.Add(new IDOperativeByCommonID("AssetManagement", "Row." + pathsAndValues[i], pathsAndValues[i + 1]));
+			return DataStore.Search(AppletHost.FindType(moniker), operatives);
+		}
+
 		public static Result Fill(Applet applet, string bind, IEnumerable<DataStore.Row> rows)
 		{
 			var results = applet.CompList.GetByID(bind) as ComponentCollection;

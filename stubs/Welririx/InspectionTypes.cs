@@ -52,10 +52,7 @@ namespace Welririx.AssetManagement
 		/// <summary>The stored rows of the moniker whose values at the paths (after the bind) equal the values.</summary>
 		public static Result Of(Applet applet, string bind, string moniker, params object[] pathValues)
 		{
-			var operatives = new DBOperativeCollection();
-			for (int i = 0; i + 1 < pathValues.Length; i += 2)
-				operatives.Add(new IDOperativeByCommonID("AssetManagement", bind + "." + pathValues[i], pathValues[i + 1]));
-			return Search.Fill(applet, bind, AppletHost.FindType(moniker), operatives);
+			return Search.Fill(applet, bind, Search.Rows(moniker, pathValues));
 		}
 
 		/// <summary>Fills a registered collection with its stored rows of the inspection type and prints them.</summary>
@@ -461,8 +458,8 @@ namespace Welririx.AssetManagement
 
 		public virtual Result PerformSearch()
 		{
-			var links = DataStore.Search(AppletHost.FindType(m_MON_ASSETLINK), new DBOperativeCollection { new IDOperativeByCommonID("AssetManagement", "AssetLink.Asset.AssetKey", assetKey) });
-			var codes = DataStore.Search(AppletHost.FindType(m_MON_INSPTYPECOMP), new DBOperativeCollection { new IDOperativeByCommonID("AssetManagement", "Comp.InspectionType.InspectionType", typeKey) })
+			var links = Search.Rows(m_MON_ASSETLINK, "Asset.AssetKey", assetKey);
+			var codes = Search.Rows(m_MON_INSPTYPECOMP, "InspectionType.InspectionType", typeKey)
 				.Select(r => PropertyPath.Text(r.Get(m_COMPTYPE))).ToList();
 			string prefix = m_COMPTYPE.Substring(0, m_COMPTYPE.LastIndexOf('.') + 1);
 			var results = new ComponentCollection();

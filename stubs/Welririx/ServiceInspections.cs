@@ -133,10 +133,10 @@ namespace Welririx.AssetManagement
 			Result result = InspectionParts.CompleteObservation(observation, TypeKey, m_MON_SERVINSPTYPEOBS, m_MON_SERVINSPTYPESEV);
 			if (!result.IsSuccess) return result;
 			PropertyPath.Set(observation, "InspectionNumber", number);
-			DataStore.Row unit = InspectionParts.Find(m_MON_SAMPLEUNIT, "InspectionNumber", number).FirstOrDefault();
+			DataStore.Row unit = Search.Rows(m_MON_SAMPLEUNIT, "InspectionNumber", number).FirstOrDefault();
 			if (unit != null) PropertyPath.Set(observation, "SampleKey", unit.Key);
 			result += observation.Add();
-			return result + Search.Fill(this, "ServiceInspObservations", InspectionParts.Find(observation.GetType().FullName, "InspectionNumber", number));
+			return result + Search.Fill(this, "ServiceInspObservations", Search.Rows(observation.GetType().FullName, "InspectionNumber", number));
 		}
 
 		public Result ObsSearch() { return CallChildApplet(m_APP_OBSSEARCH, null, true, TypeKey); }
@@ -229,19 +229,10 @@ namespace Welririx.AssetManagement
 	/// <summary>What the inspection applets do alike with the stored parts of an inspection type.</summary>
 	internal static class InspectionParts
 	{
-		/// <summary>The stored rows of the kind whose values at the paths equal the values given after them.</summary>
-		public static System.Collections.Generic.IEnumerable<DataStore.Row> Find(string moniker, params object[] pathsAndValues)
-		{
-			var operatives = new DBOperativeCollection();
-			for (int i = 0; i < pathsAndValues.Length; i += 2)
-				operatives.Add(new IDOperativeByCommonID("AssetManagement", "Row." + pathsAndValues[i], pathsAndValues[i + 1]));
-			return DataStore.Search(AppletHost.FindType(moniker), operatives);
-		}
-
 		/// <summary>Adds an index history for each index of the type that the histories do not hold yet.</summary>
 		public static void AddIndexHistories(Applet applet, ComponentCollection histories, object number, object typeKey, string monIndex, string monHistory)
 		{
-			foreach (DataStore.Row index in Find(monIndex, "InspectionType.InspectionType", typeKey))
+			foreach (DataStore.Row index in Search.Rows(monIndex, "InspectionType.InspectionType", typeKey))
 			{
 				if (histories.Cast<object>().Any(h => DataStore.Same(PropertyPath.Get(h, "Index.IndexCode"), index.Get("IndexCode")))) continue;
 				IComponent history = applet.NewComponent(monHistory);
@@ -253,19 +244,19 @@ namespace Welririx.AssetManagement
 
 		public static Result ShowTypeDetails(Applet applet, object typeKey, string monDetail)
 		{
-			return Search.Fill(applet, "ServiceInspTypeDetails", Find(monDetail, "InspectionType.InspectionType", typeKey));
+			return Search.Fill(applet, "ServiceInspTypeDetails", Search.Rows(monDetail, "InspectionType.InspectionType", typeKey));
 		}
 
 		/// <summary>Fills the observation's definition and severity with the type's stored ones of the posted codes.</summary>
 		public static Result CompleteObservation(IComponent observation, object typeKey, string monObservation, string monSeverity)
 		{
 			object code = PropertyPath.Get(observation, "Observation.ObservationCode");
-			DataStore.Row definition = Find(monObservation, "InspectionType.InspectionType", typeKey, "ObservationCode", code).FirstOrDefault();
+			DataStore.Row definition = Search.Rows(monObservation, "InspectionType.InspectionType", typeKey, "ObservationCode", code).FirstOrDefault();
 			if (definition == null) return Result.NoDataFound("observation " + code + " of inspection type " + typeKey);
 			definition.Fill(PropertyPath.Get(observation, "Observation"));
 			object severity = PropertyPath.Get(observation, "Severity.SeverityCode");
 			if (PropertyPath.Text(severity) == "") return Result.Success;
-			DataStore.Row found = Find(monSeverity, "ObservationDefinitionKey.InspectionType.InspectionType", typeKey,
+			DataStore.Row found = Search.Rows(monSeverity, "ObservationDefinitionKey.InspectionType.InspectionType", typeKey,
 				"ObservationDefinitionKey.ObservationCode", code, "SeverityCode", severity).FirstOrDefault();
 			if (found == null) return Result.NoDataFound("severity " + severity + " of observation " + code);
 			found.Fill(PropertyPath.Get(observation, "Severity"));

@@ -100,9 +100,9 @@ namespace Welririx.AssetManagement.UsageArea
 				result += oDestAsset.CPLXLinkComponents.Add(theCPLXLinkComponent);
 			}
 
-			// This assignment replaces the result gathered from the Add calls above, so a failed
-			// Add is not reported if the base call succeeds.
-			result = base.DuplicateCollections(oDestAsset, oSrcAsset);
+			// The base result is added to the one gathered from the Add calls above, so a failed
+			// Add is still reported.
+			result += base.DuplicateCollections(oDestAsset, oSrcAsset);
 			return result;
 		}
 
